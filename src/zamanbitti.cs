@@ -30,6 +30,7 @@ public class zamanbitti : MonoBehaviour {
 			kanvas.SetActive(false);
 			// The four-second delay keeps the game-over panel visible before the scene loads.
 			Invoke("gameover", 4.0f);
+			enabled = false;
 
 		}
 

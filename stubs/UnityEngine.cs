@@ -11,6 +11,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
+		public bool enabled = true;
 		public void Invoke(string methodName, float time) => Engine.pending.Add((Engine.frame + (int)MathF.Round(time * 30), this, methodName));
 	}
 
@@ -53,7 +54,7 @@ namespace UnityEngine
 
 		static void Call(object script, string method) => script.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(script, null);
 
-		public static void Send(string method) => objects.Where(o => o.active).SelectMany(o => o.parts.OfType<MonoBehaviour>()).ToList().ForEach(script => Call(script, method));
+		public static void Send(string method) => objects.Where(o => o.active).SelectMany(o => o.parts.OfType<MonoBehaviour>()).Where(s => s.enabled).ToList().ForEach(script => Call(script, method));
 
 		public static void Run(float seconds)
 		{

@@ -35,6 +35,7 @@ public class Jobs
 	public void round_countdown()
 	{
 		prints("game 30", "30.00 timer shows 30");
+		prints("game 62", "62.00 timer shows 1\n");
 		Assert.EndsWith("63.00 load level 2\n", prints("game 70", "59.00 kanvas2 active = True\n59.00 kanvas active = False"));
 	}
 }
